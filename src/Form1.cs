@@ -16,7 +16,7 @@ namespace MilaNix
 	
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		private Microsoft.Office.Interop.Excel._Application excel = new Microsoft.Office.Interop.Excel.Application();
+		private Microsoft.Office.Interop.Excel._Application excel;
 		
 		public Form1()
 		{

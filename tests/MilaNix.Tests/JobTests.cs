@@ -38,6 +38,8 @@ namespace MilaNix.Tests
 				Assert.False(app.Ui(() => My.MyProject.Forms.SplashScreen1.Timer1.Enabled));
 				Assert.True(app.Ui(() => form.TextBox2.Focused));
 				Assert.False(app.Ui(() => form.GroupBox1.Visible));
+				// No spreadsheet is started before an export, so none is left running when no export comes.
+				Assert.Null(typeof(Form1).GetField("excel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form));
 			}
 		}
 		
