@@ -141,11 +141,10 @@ namespace MilaNix
 			
 			if (dr_Books.HasRows) {
 				string NAME = dr_Books.GetString(0);
-				int i2 = (DataGridView1.RowCount - 1);
 				
 				//Loop Barcode
 				int j;
-				for (j = 0; j <= i2; j += 1) {//Iterate row[j]
+				for (j = 0; j <= DataGridView1.RowCount - 1; j += 1) {//Iterate row[j]
 		
 					dr_Books.Read();
 					if (dr_Books.HasRows) {
@@ -266,8 +265,7 @@ namespace MilaNix
 				
 			} catch (System.Exception ex) {
 				ProjectData.SetProjectError(ex);
-				System.Exception exx = ex;
-				MessageBox.Show(exx.Message);
+				MessageBox.Show(ex.Message);
 				ProjectData.ClearProjectError();
 			} finally {
 				// Excel is quit and the field set to null even on cancel or error. The null check
