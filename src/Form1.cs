@@ -133,21 +133,21 @@ namespace MilaNix
 			conn.Open();
 			// Items flagged deleted or with a null flag are skipped. Only the first match is read,
 			// e.g. "Milk - 1L" from name "Milk" and pack "1L".
-			SqlCommand cmd2 = new SqlCommand("SELECT concat(IT_NAME_E,' - ',IT_PACK_DESC) NM FROM item where not((IT_DEL_F=1) or (IT_DEL_F is null)) and (IT_BARCODE_1 = @barcode)");
-			cmd2.Parameters.AddWithValue("@barcode", TextBox2.Text);
-			cmd2.Connection = conn;
-			SqlDataReader dr_Books = cmd2.ExecuteReader();
-			dr_Books.Read();
+			SqlCommand cmd = new SqlCommand("SELECT concat(IT_NAME_E,' - ',IT_PACK_DESC) NM FROM item where not((IT_DEL_F=1) or (IT_DEL_F is null)) and (IT_BARCODE_1 = @barcode)");
+			cmd.Parameters.AddWithValue("@barcode", TextBox2.Text);
+			cmd.Connection = conn;
+			SqlDataReader dr_Item = cmd.ExecuteReader();
+			dr_Item.Read();
 			
-			if (dr_Books.HasRows) {
-				string NAME = dr_Books.GetString(0);
+			if (dr_Item.HasRows) {
+				string NAME = dr_Item.GetString(0);
 				
 				//Loop Barcode
 				int j;
 				for (j = 0; j <= DataGridView1.RowCount - 1; j += 1) {//Iterate row[j]
 		
-					dr_Books.Read();
-					if (dr_Books.HasRows) {
+					dr_Item.Read();
+					if (dr_Item.HasRows) {
 						if (Operators.ConditionalCompareObjectEqual(TextBox2.Text, DataGridView1.Rows[j].Cells["Barcode"].Value, false)) {
 							Interaction.MsgBox("البند معرف مسبقا", MsgBoxStyle.OkOnly, null);
 							TextBox2.Text = "";
@@ -183,7 +183,7 @@ namespace MilaNix
 				TextBox3.Text = "";
 				TextBox2.Select();
 			}
-			dr_Books.Close();
+			dr_Item.Close();
 			conn.Close();
 			Button4.Enabled = true;
 		}
