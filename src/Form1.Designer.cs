@@ -193,7 +193,7 @@ namespace MilaNix
 			// 
 			this.Label4.AutoSize = true;
 			this.Label4.BackColor = System.Drawing.Color.White;
-			this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, 0);
+			this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.Label4.Location = new System.Drawing.Point(235, 71);
 			this.Label4.Name = "Label4";
 			this.Label4.Size = new System.Drawing.Size(67, 16);
@@ -204,7 +204,7 @@ namespace MilaNix
 			// 
 			this.Label7.AutoSize = true;
 			this.Label7.BackColor = System.Drawing.Color.White;
-			this.Label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, 0);
+			this.Label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.Label7.Location = new System.Drawing.Point(361, 71);
 			this.Label7.Name = "Label7";
 			this.Label7.Size = new System.Drawing.Size(43, 16);
@@ -215,7 +215,7 @@ namespace MilaNix
 			// 
 			this.Label8.AutoSize = true;
 			this.Label8.BackColor = System.Drawing.Color.White;
-			this.Label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, 0);
+			this.Label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.Label8.Location = new System.Drawing.Point(566, 71);
 			this.Label8.Name = "Label8";
 			this.Label8.Size = new System.Drawing.Size(87, 16);
@@ -254,7 +254,7 @@ namespace MilaNix
 			// Label5
 			// 
 			this.Label5.AutoSize = true;
-			this.Label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, 0);
+			this.Label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.Label5.Location = new System.Drawing.Point(281, 9);
 			this.Label5.Name = "Label5";
 			this.Label5.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
